@@ -222,10 +222,11 @@ namespace S7Z
                 // Exclusions space split
                 saExclusion = Setting.User.sExclusions.Split(' ');
 
-            // Each exclusion word becomes its own -x! switch; an empty exclusion string still
-            // yields one bare -x! switch.
+            // Each exclusion word becomes its own -x! switch; empty words (no exclusions or a
+            // doubled space) are skipped, as 7z refuses a bare -x!.
             foreach (string sExclusion in saExclusion)
-                sCommand += "-x!" + sExclusion + " ";
+                if (sExclusion.Length > 0)
+                    sCommand += "-x!" + sExclusion + " ";
 
             DirectoryInfo
                 // The output directory and file
@@ -449,7 +450,8 @@ namespace S7Z
 
             saSplit = Setting.User.sExclusions.Split(' ');
             foreach (string sSplit in saSplit)
-                sCommand += "-x!" + sSplit + " ";
+                if (sSplit.Length > 0)
+                    sCommand += "-x!" + sSplit + " ";
 
             // Set output directory (instead of using CD)
             sCommand += "-o\"" + diDest.FullName + Setting.Paths.sSep + "\" ";

@@ -791,7 +791,6 @@ namespace S7Z
 			// 
 			// tsmiNET
 			// 
-			this.tsmiNET.Enabled = false;
 			this.tsmiNET.Image = ((System.Drawing.Image)(resources.GetObject("tsmiNET.Image")));
 			this.tsmiNET.Name = "tsmiNET";
 			this.tsmiNET.Size = new System.Drawing.Size(99, 22);
@@ -1409,7 +1408,7 @@ namespace S7Z
 			this.tableLayoutPanel7.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tableLayoutPanel7.Controls.Add(this.tableLayoutPanel5, 0, 1);
 			this.tableLayoutPanel7.Controls.Add(this.tableLayoutPanel6, 0, 0);
-			this.tableLayoutPanel7.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tableLayoutPanel7.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tableLayoutPanel7.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.FixedSize;
 			this.tableLayoutPanel7.Location = new System.Drawing.Point(3, 16);
 			this.tableLayoutPanel7.Name = "tableLayoutPanel7";
@@ -1569,7 +1568,7 @@ namespace S7Z
 			this.tableLayoutPanel4.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tableLayoutPanel4.Controls.Add(this.bCSDir, 0, 0);
 			this.tableLayoutPanel4.Controls.Add(this.cbCSDir, 1, 0);
-			this.tableLayoutPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tableLayoutPanel4.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tableLayoutPanel4.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.FixedSize;
 			this.tableLayoutPanel4.Location = new System.Drawing.Point(3, 16);
 			this.tableLayoutPanel4.Name = "tableLayoutPanel4";
@@ -1830,7 +1829,7 @@ namespace S7Z
 			this.tableLayoutPanel15.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tableLayoutPanel15.Controls.Add(this.tableLayoutPanel16, 0, 1);
 			this.tableLayoutPanel15.Controls.Add(this.tableLayoutPanel17, 0, 0);
-			this.tableLayoutPanel15.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tableLayoutPanel15.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tableLayoutPanel15.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.FixedSize;
 			this.tableLayoutPanel15.Location = new System.Drawing.Point(3, 16);
 			this.tableLayoutPanel15.Name = "tableLayoutPanel15";
@@ -1968,7 +1967,7 @@ namespace S7Z
 			this.tableLayoutPanel14.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
 			this.tableLayoutPanel14.Controls.Add(this.cbESArc, 1, 0);
 			this.tableLayoutPanel14.Controls.Add(this.bESArc, 0, 0);
-			this.tableLayoutPanel14.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.tableLayoutPanel14.Dock = System.Windows.Forms.DockStyle.Top;
 			this.tableLayoutPanel14.GrowStyle = System.Windows.Forms.TableLayoutPanelGrowStyle.FixedSize;
 			this.tableLayoutPanel14.Location = new System.Drawing.Point(3, 16);
 			this.tableLayoutPanel14.Name = "tableLayoutPanel14";

@@ -728,6 +728,7 @@ namespace S7Z
 		}
 		private void TsmiANETClick(object sender, EventArgs e)
 		{
+			Message((int)Message_Class.Information, ".NET runtime v" + Environment.Version.ToString());
 		}
 		private void TsmiUpdateClick(object sender, EventArgs e)
 		{
