@@ -227,7 +227,7 @@ namespace S7Z.Tests
 			Set(oForm, "tbEPassword", "wrong");
 			Run.Job(oForm, "tsmiExtract");
 			Assert.Single(Run.lsBoxes);
-			Assert.Contains("Archives with Errors: 1", Run.lsBoxes[0]);
+			Assert.Contains("Wrong password", Run.lsBoxes[0]);
 		}
 
 		[Fact]
