@@ -16,9 +16,12 @@ namespace S7Z
 			public static String sName = "#7Z";
 			public static String sFileName = "S7Z";
 			public static String sVersion = "1.0.0";
+			public static String sWebsite = "http://s7z.example.org/";
+			public static String sDomain = "s7z.example.org";
+			public static String sCurrent = "/current.txt";
 			public static String sAbout1 = sName + " v" + sVersion + " - creates, extracts and tests archives with 7-Zip";
 			public static String sAbout2 = "\r\n\r\nProfiles, file lists, history and a log make repeated jobs quick, " +
-				"and every job can run unattended from the command line.\r\n\r\nWebsite: http://s7z.example.org/";
+				"and every job can run unattended from the command line.\r\n\r\nWebsite: " + sWebsite;
 			public static String sUsage = "Usage: S7Z.exe [flags] [files | list name]\r\n\r\n" +
 				"h\tShow the about and usage boxes, then quit\r\n" +
 				"u\tNo automatic update check\r\n" +
@@ -28,9 +31,6 @@ namespace S7Z
 				"d\tQuit when done (a profile letter does the same with c)\r\n" +
 				"b\tExtract beneath the destination (with e)\r\n\r\n" +
 				"Example: S7Z.exe cd \"C:\\Data\" \"C:\\Docs\"";
-			public static String sWebsite = "http://s7z.example.org/";
-			public static String sDomain = "s7z.example.org";
-			public static String sCurrent = "/current.txt";
 		}
 
 		/// <summary>

@@ -41,6 +41,7 @@ namespace S7Z.Tests
 		static Run()
 		{
 			Directory.CreateDirectory(sTemp);
+			AppDomain.CurrentDomain.DomainUnload += (s, e) => Directory.Delete(sTemp, true);
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(sTemp, "config"));
 		}
 
