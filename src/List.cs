@@ -4,7 +4,7 @@ using System.IO;
 namespace S7Z
 {
 	/// <summary>
-	/// File lists: plain text files of one path a line, <name>.txt in the Lists folder.
+	/// File lists: plain text files of one path a line, Name.txt in the Lists folder.
 	/// </summary>
 	public static class List
 	{

@@ -5,7 +5,7 @@ using System.IO;
 namespace S7Z
 {
 	/// <summary>
-	/// Archiving profiles: plain text files of "Key=Value" lines, <name>.txt in the Profiles
+	/// Archiving profiles: plain text files of "Key=Value" lines, Name.txt in the Profiles
 	/// folder. Sources, archive name and password text are never kept.
 	/// </summary>
 	public static class Profile
