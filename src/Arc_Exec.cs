@@ -284,9 +284,10 @@ namespace S7Z
             // Add the needed ending
             sCommand += "\0";
 
-            // Split archives are written as numbered volumes, so the recorded path points to the
-            // first part.
-            if (oAI.Create.Type.sVolume != "Unlimited")
+            // Only 7-Zip archives are split (no other format is given a -v switch); they are
+            // written as numbered volumes, so the recorded path points to the first part.
+            if (oAI.Create.Type.sAlgorithm == "7-Zip" &&
+                oAI.Create.Type.sVolume != "Unlimited")
                 oAI.Create.Dest.sFullPath += ".001";
 
             Output.Message(5, "Input = " +

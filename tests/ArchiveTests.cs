@@ -93,6 +93,18 @@ namespace S7Z.Tests
 		}
 
 		[Fact]
+		public void Create_AVolumeSplitsOnlySevenZipSoGZipStillMakesItsTarball()
+		{
+			String sSource = Run.Source("gzip");
+			fMain oForm = Form(sSource);
+			Set(oForm, "cbAlgorithm", "GZip");
+			Set(oForm, "cbVolume", "DVD");
+			Run.Job(oForm, "tsmiCreate");
+			Assert.Equal(new[] { sSource + ".tar.gz" }, Directory.GetFiles(Path.GetDirectoryName(sSource)));
+			Assert.Empty(Run.lsBoxes);
+		}
+
+		[Fact]
 		public void Create_SfxEndsInExe()
 		{
 			String sSource = Run.Source("sfx");

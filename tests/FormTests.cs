@@ -168,6 +168,15 @@ namespace S7Z.Tests
 		}
 
 		[Fact]
+		public void Licensing_EachItemsFileShipsInTheProgramsFolder()
+		{
+			fMain oForm = Run.Open();
+			// Each item opens Setting.Paths.sS7Z + "\\License\\" + its name after "tsmiL" + ".txt"
+			foreach (ToolStripItem tsiLicense in Run.Get<ToolStripMenuItem>(oForm, "tsmiLicensing").DropDownItems)
+				Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "License", tsiLicense.Name.Substring(5) + ".txt")), tsiLicense.Name);
+		}
+
+		[Fact]
 		public void HelpFlag_ShowsAboutAndUsageThenQuits()
 		{
 			fMain oForm = Run.Open("h");
