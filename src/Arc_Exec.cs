@@ -304,15 +304,28 @@ namespace S7Z
             Arc_Controls.pCreate.StartInfo.FileName = Setting.Commands.s7z;
             Arc_Controls.pCreate.StartInfo.Arguments = sCommand;
 
+            bool
+                // Whether the process was started
+                bStarted = false;
+
             try
             {
-                Arc_Controls.pCreate.Start();
+                bStarted = Arc_Controls.pCreate.Start();
                 Arc_Controls.pCreate.PriorityClass = ProcessPriorityClass.BelowNormal;
                 Output.Message(5, "The archiving process has begun.");
             }
             catch
             {
                 Output.Message(7, "Can't start the archiving process.");
+            }
+
+            // A process that never started has no output to read, so the run ends as failed.
+            if (!bStarted)
+            {
+                oAI.sOutput = "Can't start the archiving process.";
+                oAI.bRet = false;
+                oAI.fM.cdThread_Finished(oAI);
+                return;
             }
 
             // Get the complete output
@@ -373,8 +386,12 @@ namespace S7Z
                         oAI.Create.Source.iNext + " was successfully archived.");
 
                     // The temporary tar from the first pass is removed once it has been
-                    // compressed.
-                    if (oAI.Create.Source.saFiles[oAI.Create.Source.iNext].
+                    // compressed. Only the single-stream formats take that pass; any other source
+                    // is the user's own and stays, even when it is a tar.
+                    if ((oAI.Create.Type.sAlgorithm == "XZ" ||
+                         oAI.Create.Type.sAlgorithm == "BZip2" ||
+                         oAI.Create.Type.sAlgorithm == "GZip") &&
+                        oAI.Create.Source.saFiles[oAI.Create.Source.iNext].
                         EndsWith(".tar"))
                         File.Delete(oAI.Create.Source.saFiles
                             [oAI.Create.Source.iNext]);
@@ -482,15 +499,28 @@ namespace S7Z
             Arc_Controls.pExtract.StartInfo.FileName = Setting.Commands.s7z;
             Arc_Controls.pExtract.StartInfo.Arguments = sCommand;
 
+            bool
+                // Whether the process was started
+                bStarted = false;
+
             try
             {
-                Arc_Controls.pExtract.Start();
+                bStarted = Arc_Controls.pExtract.Start();
                 Arc_Controls.pExtract.PriorityClass = ProcessPriorityClass.BelowNormal;
                 Output.Message(5, "The extracting/testing process has begun.");
             }
             catch
             {
                 Output.Message(7, "Can't start the extracting/testing process.");
+            }
+
+            // A process that never started has no output to read, so the run ends as failed.
+            if (!bStarted)
+            {
+                oAI.sOutput = "Can't start the extracting/testing process.";
+                oAI.bRet = false;
+                oAI.fM.cdThread_Finished(oAI);
+                return;
             }
 
             // Get the complete output
@@ -511,7 +541,7 @@ namespace S7Z
             }
             else
             {
-                Output.Message(5, "File " + oAI.Create.Source.iNext +
+                Output.Message(5, "File " + oAI.Extract.Source.iNext +
                     " was successfully extracted/tested.");
                 oAI.iProgress = 100;
                 oAI.fM.cdThread_Finished(oAI);

@@ -45,8 +45,7 @@ namespace S7Z
 			if ((sPath == null) || (File.Exists(sPath) == false))
 				return false;
 			oURL_Exec = new URL_Exec(null);
-			oURL_Exec.Launch(sPath);
-			return true;
+			return oURL_Exec.Launch(sPath);
 		}
 
 		/// <summary>

@@ -13,8 +13,8 @@ namespace S7Z {
             // A given name is joined to the folder with ".txt"; with no name the user picks the
             // file, starting in the Output folder.
             if (oOI.sName != null) oOI.sPath = oOI.sPath + oOI.sName + ".txt"; else oOI.sPath = oFiles.Load_Other(oOI.sPath);
-            // Launches only an existing file; otherwise returns false.
-            if (File.Exists(oOI.sPath)) { URL_Exec oURL_Exec = new URL_Exec(null); oURL_Exec.Launch(oOI.sPath); lReviewed = true; }
+            // Launches only an existing file; otherwise, or when the launch fails, returns false.
+            if (File.Exists(oOI.sPath)) { URL_Exec oURL_Exec = new URL_Exec(null); lReviewed = oURL_Exec.Launch(oOI.sPath); }
             return lReviewed;
         }
         public static void About() {

@@ -74,7 +74,10 @@ namespace S7Z
             oUI = oUI_In;
         }
 
-        public void Launch(string sURL)
+        /// <summary>
+        /// Returns false when the shell can't start anything for the URL.
+        /// </summary>
+        public bool Launch(string sURL)
         {
             Process pLaunch = new Process();
 
@@ -90,7 +93,9 @@ namespace S7Z
             catch
             {
                 Output.Message(7, "The launching process failed.");
+                return false;
             }
+            return true;
         }
     }
 }

@@ -24,7 +24,9 @@ namespace S7Z
 			{
 				About();
 				Usage();
-				Quit();
+				// Registry_Load has not run yet, so there is nothing to save: Quit would overwrite
+				// the stored history and geometry with the empty form's.
+				Application.Exit();
 			}
 			if (Setting.Inits.saArgs[0].Contains("u"))
 				Setting.Inits.bAutoUpdate = false;
@@ -1159,8 +1161,7 @@ namespace S7Z
 			return (sPath);
 		}
 		/// <summary>
-		/// Opens in the parent folder of the current path. The dialog result is not checked;
-		/// FileName is returned as the dialog leaves it.
+		/// Opens in the parent folder of the current path. A cancelled dialog returns the old path.
 		/// </summary>
 		public String Choose_Archive(String sPath)
 		{
@@ -1173,8 +1174,7 @@ namespace S7Z
 			}
 			else
 				ofdMain.InitialDirectory = "C:\\";
-			ofdMain.ShowDialog();
-			if (ofdMain.FileName != "C:\\")
+			if ((ofdMain.ShowDialog() == DialogResult.OK) && (ofdMain.FileName != "C:\\"))
 				sPath = ofdMain.FileName;
 			return (sPath);
 		}

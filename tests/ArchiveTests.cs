@@ -80,6 +80,16 @@ namespace S7Z.Tests
 		}
 
 		[Fact]
+		public void Create_AUsersOwnTarIsKept()
+		{
+			String sFolder = Run.Dir("own");
+			String sTar = Path.Combine(sFolder, "own.tar");
+			Process.Start(new ProcessStartInfo("7z", "a -ttar \"" + sTar + "\" \"" + Run.Source("tarred") + "\"") { UseShellExecute = false, RedirectStandardOutput = true }).WaitForExit();
+			Run.Job(Form(sTar), "tsmiCreate");
+			Assert.True(File.Exists(sTar) && File.Exists(sTar + ".7z"));
+		}
+
+		[Fact]
 		public void Create_TypedVolumeSizeWritesNumberedParts()
 		{
 			String sSource = Run.Source("volumes");
@@ -195,6 +205,17 @@ namespace S7Z.Tests
 			Run.Job(oForm, "tsmiCreate");
 			Assert.Single(Run.lsBoxes);
 			Assert.StartsWith("#7Z - Error: \n7-Zip", Run.lsBoxes[0]);
+		}
+
+		[Fact]
+		public void CreateAndExtract_AnArchiverThatCantStartShowsTheErrorAndGivesTheFormBack()
+		{
+			fMain oForm = Form(Run.Source("unstarted"));
+			Setting.Commands.s7z = Path.Combine(Run.Dir("nothing"), "7zG.exe");
+			Run.Job(oForm, "tsmiCreate");
+			Set(oForm, "cbESArc", Archive());
+			Run.Job(oForm, "tsmiExtract");
+			Assert.Equal(new[] { "#7Z - Error: Can't start the archiving process.", "#7Z - Error: Can't start the extracting/testing process." }, Run.lsBoxes);
 		}
 
 		[Fact]

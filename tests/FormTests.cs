@@ -82,7 +82,7 @@ namespace S7Z.Tests
 		}
 
 		[Fact]
-		public void ListMenu_EditOpensThePickedListAndACancelIsNoError()
+		public void ListMenu_EditLaunchesThePickedListAndACancelIsNoError()
 		{
 			String sPath = Path.Combine(Run.Dir("lists"), "Edit.txt");
 			fMain oForm = Run.Open();
@@ -91,7 +91,8 @@ namespace S7Z.Tests
 			Run.Get<ToolStripMenuItem>(oForm, "tsmiLEdit").PerformClick();
 			Run.aDialog = Run.Pick(null);
 			Run.Get<ToolStripMenuItem>(oForm, "tsmiLEdit").PerformClick();
-			Assert.Empty(Run.lsBoxes);
+			// Mono's shell launch fails here, and the launch of the picked list says so
+			Assert.Equal(new[] { "#7Z - Error: Can't edit the 'Edit' list" }, Run.lsBoxes);
 		}
 
 		[Fact]
@@ -177,12 +178,15 @@ namespace S7Z.Tests
 		}
 
 		[Fact]
-		public void HelpFlag_ShowsAboutAndUsageThenQuits()
+		public void HelpFlag_ShowsAboutAndUsageThenQuitsAndKeepsTheHistory()
 		{
-			fMain oForm = Run.Open("h");
+			fMain oForm;
+			Application.UserAppDataRegistry.SetValue("MRU Create.Source Dir", new[] { "/kept" });
+			oForm = Run.Open("h");
 			Assert.Equal(new[] { "#7Z - Information: " + Setting.Application.sAbout1 + Setting.Application.sAbout2,
 				"#7Z - Information: " + Setting.Application.sUsage }, Run.lsBoxes);
 			Assert.True(oForm.IsDisposed);
+			Assert.Equal(new[] { "/kept" }, (String[])Application.UserAppDataRegistry.GetValue("MRU Create.Source Dir"));
 		}
 
 		[Fact]
