@@ -82,8 +82,7 @@ namespace S7Z.Tests
 		[Fact]
 		public void Create_AUsersOwnTarIsKept()
 		{
-			String sFolder = Run.Dir("own");
-			String sTar = Path.Combine(sFolder, "own.tar");
+			String sTar = Path.Combine(Run.Dir("own"), "own.tar");
 			Process.Start(new ProcessStartInfo("7z", "a -ttar \"" + sTar + "\" \"" + Run.Source("tarred") + "\"") { UseShellExecute = false, RedirectStandardOutput = true }).WaitForExit();
 			Run.Job(Form(sTar), "tsmiCreate");
 			Assert.True(File.Exists(sTar) && File.Exists(sTar + ".7z"));
